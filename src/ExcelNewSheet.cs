@@ -6,11 +6,11 @@ namespace OfficeOpenXml
         {
         }
 
-        public ExcelWorksheet ExcelAddSheet(string source,ExcelPackage xlpackage)
+        public ExcelWorksheet ExcelAddSheet(string name,ExcelPackage xlpackage)
         {
                  // The workbook's worksheet collection creates the sheet under this name and
                  // returns it.
-                 return xlpackage.Workbook.Worksheets.Add(source);
+                 return xlpackage.Workbook.Worksheets.Add(name);
         }
     }
 }
